@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace ZalriLio.Shared.ComparisonInterfaces
+{
+    public interface IDifferenceSelector
+    {
+        void SelectDifferences(IEnumerable<IDifference> differences);
+    }
+}
