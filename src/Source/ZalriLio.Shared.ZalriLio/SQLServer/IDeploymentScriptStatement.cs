@@ -1,0 +1,6 @@
+namespace ZalriLio.Shared.ComparisonInterfaces.SqlServer
+{
+	public interface IDeploymentScriptStatement
+	{
+	}
+}
