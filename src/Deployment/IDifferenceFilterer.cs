@@ -1,7 +1,9 @@
+using ZalriLio.Shared.ComparisonInterfaces.TSql;
+
 namespace ZalriLio.Shared.ComparisonInterfaces.Deployment
 {
     public interface IDifferenceFilterer
     {
-        bool ShouldIncludeInDeployment(IDatabaseObjectDifference<ZalriLio.Shared.ComparisonInterfaces.TSql.ITSqlObject> difference);
+        bool ShouldIncludeInDeployment(IDatabaseObjectDifference<ITSqlObject> difference);
     }
 }

@@ -1,25 +1,28 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using ZalriLio.Shared.ComparisonInterfaces.SmartAssembly.Attributes;
 using ZalriLio.Shared.ComparisonInterfaces.SqlServer;
+using ZalriLio.Shared.ComparisonInterfaces.TSql;
 
 namespace ZalriLio.Shared.ComparisonInterfaces.Deployment
 {
 	public interface ISqlStatementFactory
 	{
-		IEnumerable<IDeploymentScriptStatement> CreateStatements(System.Func<string> lazySql);
+		IEnumerable<IDeploymentScriptStatement> CreateStatements(Func<string> lazySql);
 	}
 
 	public interface IDeploymentMessage
 	{
 		string Title { get; }
 		string Text { get; }
-		ZalriLio.Shared.ComparisonInterfaces.TSql.ITSqlObject DatabaseObject { get; }
+		ITSqlObject DatabaseObject { get; }
 		string MessageTypeID { get; }
 		WarningSeverity WarningSeverity { get; }
 		string HelpURL { get; }
 	}
 
-	[SmartAssembly.Attributes.DoNotObfuscateType]
+	[DoNotObfuscateType]
 	public enum WarningSeverity
 	{
 		Information = 0,

@@ -9,7 +9,7 @@ namespace ZalriLio.Shared.ComparisonInterfaces.SmartAssembly.Attributes
                     AttributeTargets.Class |
                     AttributeTargets.Interface |
                     AttributeTargets.Enum)]
-    internal sealed class DoNotObfuscateTypeAttribute : System.Attribute
+    internal sealed class DoNotObfuscateTypeAttribute : Attribute
     {
         public DoNotObfuscateTypeAttribute()
         {
